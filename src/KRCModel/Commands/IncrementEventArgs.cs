@@ -1,0 +1,17 @@
+namespace BelneVel.KRCModel.Commands
+{
+	public class IncrementEventArgs
+	{
+		public readonly bool Plus;
+		public readonly short Step;
+	
+		/// <summary>
+		/// Carries the direction and the step size of an increment.
+		/// </summary>
+		public IncrementEventArgs(bool plus, short step)
+		{
+			Plus = plus;
+			Step = step;
+		}
+	}
+}
