@@ -1,5 +1,7 @@
 namespace BelneVel.KRCModel.Commands
 {
+	public delegate void IncrementEventHandler(object sender, IncrementEventArgs ea);
+
 	public class IncrementEventArgs
 	{
 		public readonly bool Plus;

@@ -1,5 +1,7 @@
 namespace BelneVel.KRCModel.Commands
 {
+	public delegate void StateKeyEventHandler(object sender, StateKeyEventArgs ea);
+
 	/// <summary>
 	/// Summary description for StateKeyEventArgs.
 	/// </summary>

@@ -19,6 +19,14 @@ namespace BelneVel.PlugIn.XEditor {
    public delegate void InlineFormReadyEventHandler(object sender, InlineFormReadyEventArgs ea);
    #endregion
 
+   #region HideParamListEventHandler
+   public delegate void HideParamListEventHandler(object sender, EventArgs ea);
+   #endregion
+
+   #region GetActualParamsEventHandler
+   public delegate void GetActualParamsEventHandler(object sender, EventArgs ea);
+   #endregion
+
    #endregion
 
    /// <summary>

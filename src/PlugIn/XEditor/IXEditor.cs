@@ -15,6 +15,18 @@ namespace BelneVel.PlugIn.XEditor {
    public delegate void LineChangedEventHandler(object sender, LineChangedEventArgs ea);
    public delegate void MarkerSet2SatzEventHandler(object sender, LineNumberChangedEventArgs ea);
    public delegate void ReplaceBufferEventHandler(object sender, ReplaceBufferEvent ea);
+   public delegate void DeleteLineProblemEventHandler(object sender, DeleteLineProblemEvent ea);
+   public delegate void ChangeLineProblemEventHandler(object sender, ChangeLineProblemEvent ea);
+   public delegate void ActiveBufferChangedEventHandler(object sender, ActiveBufferChangedEventArgs ea);
+   public delegate void DisableStartProblemEventHandler(object sender, EventArgs ea);
+   public delegate void DoAutoLoadEventHandler(object sender, EventArgs ea);
+   public delegate void IPNameChangedEventHandler(object sender, EventArgs ea);
+   public delegate void IPChangedEventHandler(object sender, EventArgs ea);
+   public delegate void FileNotLoadedEventHandler(object sender, EventArgs ea);
+   public delegate void FullEditFileNameChangedEventHandler(object sender, EventArgs ea);
+   public delegate void EditModeChangedEventHandler(object sender, EventArgs ea);
+   public delegate void BufferClosedEventHandler(object sender, EventArgs ea);
+   public delegate void BufferOpeningEventHandler(object sender, EventArgs ea);
 
    #endregion
 

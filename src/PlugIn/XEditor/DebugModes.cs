@@ -1,0 +1,6 @@
+namespace BelneVel.PlugIn.XEditor {
+   public enum DebugModes : int {
+      Off,
+      On
+   }
+}
