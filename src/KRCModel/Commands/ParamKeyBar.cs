@@ -105,11 +105,6 @@ namespace BelneVel.KRCModel.Commands
 			}
 			for (int i = 0; i < paramKeyButtons.Length; i++)
 			{
-                if (paramKeyButtons[i] != paramBarC.paramKeyButtons[i])
-				{
-					return false;
-				}
-				
                 if ((paramKeyButtons[i] == null) && (paramBarC.paramKeyButtons[i] != null))
 				{
 					return false;

@@ -160,11 +160,6 @@ namespace BelneVel.KRCModel.Commands
 			}
 			for (int i = 0; i < Buttons.Length; i++)
 			{
-                if (this.Buttons[i] != skbarC.Buttons[i])
-				{
-					return false;
-				}
-				
                 if ((this.Buttons[i] == null) && (skbarC.Buttons[i] != null))
 				{
 					return false;

@@ -115,7 +115,7 @@ namespace BelneVel.KRCModel.Commands
 			if(command != null)
 				return new SoftKeyButton(ButtonText, command.ProcID, command.ParamList,command.PlugInName, UserMode);
 			
-			return new SoftKeyButton(ButtonText, -1, "","", UserMode);
+			return new SoftKeyButton(ButtonText, null, UserMode);
 			
 		}
 	}
