@@ -55,8 +55,8 @@ namespace BelneVel.Tests
 
 			List<object> got = new List<object>();
 			key.Increment += (s, ea) => got.Add(ea);
-			key.KeyClick += (s, ea) => got.Add("click");
-			key.KeyUp += (s, ea) => got.Add("up");
+			key.KeyClick += (s, ea) => { Assert.Same(state, ea); got.Add("click"); };
+			key.KeyUp += (s, ea) => { Assert.Same(state, ea); got.Add("up"); };
 			key.KeyDown += (s, ea) => { Assert.Same(state, ea); got.Add("down"); };
 
 			key.RaiseIncParam(inc);
