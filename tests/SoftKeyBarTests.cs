@@ -61,7 +61,18 @@ namespace BelneVel.Tests
 		public void BarEqualsOneBuiltAlikeButNotOneWhoseKeyTextDiffers()
 		{
 			Assert.True(Build("Open").Equals(Build("Open")));
+			Assert.Equal(Build("Open").GetHashCode(), Build("Open").GetHashCode());
 			Assert.False(Build("Open").Equals(Build("Close")));
+		}
+
+		[Fact]
+		public void UnnamedBarAndKeyWithoutCommandCompareAndHash()
+		{
+			SoftKeyBar bar = new SoftKeyBar(new SoftKeyButton[7]);
+			bar.SetButton(0, new SoftKeyButton("Empty", null));
+
+			Assert.True(bar.Equals(bar.Clone()));
+			Assert.Equal(bar.GetHashCode(), bar.Clone().GetHashCode());
 		}
 
 		[Fact]

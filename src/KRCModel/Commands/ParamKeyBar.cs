@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Globalization;
 
 namespace BelneVel.KRCModel.Commands
@@ -122,7 +123,7 @@ namespace BelneVel.KRCModel.Commands
 		{
             return this.Name.ToUpper(CultureInfo.InvariantCulture).GetHashCode() ^
 				this.Module.ToUpper(CultureInfo.InvariantCulture).GetHashCode() ^
-				this.paramKeyButtons.GetHashCode();
+				StructuralComparisons.StructuralEqualityComparer.GetHashCode(this.paramKeyButtons);
 		}
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Globalization;
 
 namespace BelneVel.KRCModel.Commands
@@ -136,11 +137,11 @@ namespace BelneVel.KRCModel.Commands
 				return false;
 			}
 			// Names are compared ignoring case.
-			if (this.Name.ToUpper(CultureInfo.InvariantCulture) != skbarC.Name.ToUpper(CultureInfo.InvariantCulture))
+			if (!String.Equals(this.Name, skbarC.Name, StringComparison.OrdinalIgnoreCase))
 			{
 				return false;
 			}
-            if (this.Module.ToUpper(CultureInfo.InvariantCulture) != skbarC.Module.ToUpper(CultureInfo.InvariantCulture))
+            if (!String.Equals(this.Module, skbarC.Module, StringComparison.OrdinalIgnoreCase))
 			{
 				return false;
 			}
@@ -177,9 +178,9 @@ namespace BelneVel.KRCModel.Commands
 		}
 		public override int GetHashCode()
 		{
-            return this.Name.ToUpper(CultureInfo.InvariantCulture).GetHashCode() ^
-                this.Module.ToUpper(CultureInfo.InvariantCulture).GetHashCode() ^
-				this.Buttons.GetHashCode();
+            return (this.Name ?? "").ToUpper(CultureInfo.InvariantCulture).GetHashCode() ^
+                (this.Module ?? "").ToUpper(CultureInfo.InvariantCulture).GetHashCode() ^
+				StructuralComparisons.StructuralEqualityComparer.GetHashCode(this.Buttons);
 		}
 
 		public object Clone()

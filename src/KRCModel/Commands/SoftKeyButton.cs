@@ -103,7 +103,7 @@ namespace BelneVel.KRCModel.Commands
 		}
 		public override int GetHashCode()
 		{
-			return ButtonText.ToUpper(CultureInfo.InvariantCulture).GetHashCode() ^ UserMode.GetHashCode() ^ Command.GetHashCode();
+			return ButtonText.ToUpper(CultureInfo.InvariantCulture).GetHashCode() ^ UserMode.GetHashCode() ^ (Command == null ? 0 : Command.GetHashCode());
 		}
 
 		/// <summary>
