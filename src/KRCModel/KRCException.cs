@@ -29,7 +29,7 @@ namespace BelneVel.KRCModel
 				msg.MessageNo, msg.DBMessage), innerException)
 		{}
 		
-		public KRCException(MessageData msg, string message) : this(msg, message, (Exception)null) {}
+		public KRCException(MessageData msg, string message) : this(msg, message, null) {}
 		public KRCException(MessageData msg, string message, System.Exception innerException) : base(message, innerException) {
 			m_messageData	= msg;
 		}
